@@ -1,0 +1,14 @@
+using System.Windows.Input;
+
+namespace UITesting.Commands
+{
+    /// <summary>
+    /// No class shown implements this; the base class keeps these methods protected.
+    /// </summary>
+    public interface IRoutedCommand
+    {
+        void ExecuteCommand(object sender, ExecutedRoutedEventArgs e);
+
+        void CanExecuteCommand(object sender, CanExecuteRoutedEventArgs e);
+    }
+}
