@@ -1,0 +1,6 @@
+namespace Calrera.SystemFrameworks.Model
+{
+    public class Video
+    {
+    }
+}
