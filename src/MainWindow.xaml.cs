@@ -4,6 +4,7 @@ using System.Windows;
 namespace UITesting
 {
     using System.Collections.Generic;
+    using System.Collections.ObjectModel;
 
     using UITesting.Commands;
 
@@ -14,7 +15,7 @@ namespace UITesting
     /// </summary>
     public partial class MainWindow : Window
     {
-        private List<Video> _videos;
+        private ObservableCollection<Video> _videos;
         /// <summary>
         /// These instances hold their own RoutedUICommands, separate from the ones MyCommandManager
         /// registered.
@@ -25,7 +26,7 @@ namespace UITesting
         {
             InitializeComponent();
             // Starts with three records so delete is enabled at first.
-            _videos = new List<Video>();
+            _videos = new ObservableCollection<Video>();
             _videos.Add(new Video());
             _videos.Add(new Video());
             _videos.Add(new Video());
@@ -33,11 +34,7 @@ namespace UITesting
             this.DataContext = this;
         }
 
-        /// <summary>
-        /// A plain List raises no change notifications, so bound views do not refresh after add or
-        /// delete.
-        /// </summary>
-        public List<Video> Videos {
+        public ObservableCollection<Video> Videos {
             get
             {
                 return _videos;
