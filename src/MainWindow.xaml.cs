@@ -1,5 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows;
+using System.Windows.Input;
 
 namespace UITesting
 {
@@ -17,11 +18,10 @@ namespace UITesting
     {
         private ObservableCollection<Video> _videos;
         /// <summary>
-        /// These instances hold their own RoutedUICommands, separate from the ones MyCommandManager
-        /// registered.
+        /// The routed commands that MyCommandManager registered for every Window.
         /// </summary>
-        private DeleteCommand _deleteCommand = new DeleteCommand();
-        private AddCommand _addCommand = new AddCommand();
+        private RoutedCommand _deleteCommand = MyCommandManager.DeleteCommand;
+        private RoutedCommand _addCommand = MyCommandManager.AddCommand;
         public MainWindow()
         {
             InitializeComponent();
@@ -46,7 +46,7 @@ namespace UITesting
             }
         }      
 
-        public DeleteCommand DeleteCommand
+        public RoutedCommand DeleteCommand
         {
             get
             {
@@ -59,7 +59,7 @@ namespace UITesting
             }
         }
 
-        public AddCommand AddCommand
+        public RoutedCommand AddCommand
         {
             get
             {
