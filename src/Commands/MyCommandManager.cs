@@ -15,12 +15,12 @@ namespace UITesting.Commands
         {            
             ADD_COMMAND = new AddCommand();
             DELETE_COMMAND = new DeleteCommand();
-            var addcommand = new CommandBinding(ADD_COMMAND.RoutedUiCommand, ADD_COMMAND.ExecuteHandler, ADD_COMMAND.CanExecuteHandler);            
-            var deletecommand = new CommandBinding(DELETE_COMMAND.RoutedUiCommand, DELETE_COMMAND.ExecuteHandler, DELETE_COMMAND.CanExecuteHandler);            
+            var addCommandBinding = new CommandBinding(ADD_COMMAND.RoutedUiCommand, ADD_COMMAND.ExecuteHandler, ADD_COMMAND.CanExecuteHandler);            
+            var deleteCommandBinding = new CommandBinding(DELETE_COMMAND.RoutedUiCommand, DELETE_COMMAND.ExecuteHandler, DELETE_COMMAND.CanExecuteHandler);            
             // Class bindings apply to all Window instances, so handlers run for any window that
             // routes these commands.
-            CommandManager.RegisterClassCommandBinding(typeof(Window), addcommand);
-            CommandManager.RegisterClassCommandBinding(typeof(Window), deletecommand);            
+            CommandManager.RegisterClassCommandBinding(typeof(Window), addCommandBinding);
+            CommandManager.RegisterClassCommandBinding(typeof(Window), deleteCommandBinding);            
         }
 
         /// <summary>
