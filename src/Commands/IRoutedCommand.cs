@@ -3,7 +3,7 @@ using System.Windows.Input;
 namespace UITesting.Commands
 {
     /// <summary>
-    /// No class shown implements this; the base class keeps these methods protected.
+    /// No class implements this; the base class keeps these methods protected.
     /// </summary>
     public interface IRoutedCommand
     {
